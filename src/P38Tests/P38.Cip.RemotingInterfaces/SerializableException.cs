@@ -69,11 +69,11 @@ namespace Welmelio.P38.Cip.RemotingInterfaces
         {
             base.GetObjectData(info, context);
             if (info == null) return;
-            info.AddValue("Source", Source);
-            info.AddValue("Message", Message);
+            info.AddValue("WrappedSource", Source);
+            info.AddValue("WrappedMessage", Message);
             info.AddValue("TypeName", TypeName);
             info.AddValue("StackTrace", StackTrace);
-            info.AddValue("InnerException", InnerException);
+            info.AddValue("WrappedInnerException", InnerException);
         }
 
         // Constructor provided for deserializing the objects
@@ -81,11 +81,11 @@ namespace Welmelio.P38.Cip.RemotingInterfaces
             : base(info, context)
         {
             if (info == null) return;
-            Source = info.GetString("Source");
-            Message = info.GetString("Message");
+            Source = info.GetString("WrappedSource");
+            Message = info.GetString("WrappedMessage");
             TypeName = info.GetString("TypeName");
             StackTrace = info.GetString("StackTrace");
-            InnerException = info.GetValue("InnerException", typeof(SerializableException)) as SerializableException;
+            InnerException = info.GetValue("WrappedInnerException", typeof(SerializableException)) as SerializableException;
         }
     }
 }
