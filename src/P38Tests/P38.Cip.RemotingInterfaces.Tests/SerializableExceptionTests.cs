@@ -28,6 +28,11 @@ namespace Welmelio.P38.Cip.RemotingInterfaces.Tests
             Assert.NotNull(received.StackTrace);
             Assert.Equal(typeof(BoardFaultException).FullName, received.InnerException.TypeName);
             Assert.Equal("bad frame", received.InnerException.Message);
+
+            Exception receivedAsException = received;
+            Assert.Equal("checksum mismatch", receivedAsException.Message);
+            Assert.Equal(thrown.Source, receivedAsException.Source);
+            Assert.Same(received.InnerException, receivedAsException.InnerException);
         }
 
         [Fact]

@@ -23,19 +23,21 @@ namespace Welmelio.P38.Cip.RemotingInterfaces
         }
 
         public SerializableException(Exception exceptionToSerialize)
+            : base(exceptionToSerialize?.Message,
+                   exceptionToSerialize?.InnerException == null ? null : new SerializableException(exceptionToSerialize.InnerException))
         {
             if (exceptionToSerialize == null)
             {
                 throw new ArgumentNullException("exceptionToSerialize");
             }
 
-            Source = exceptionToSerialize.Source;
+            base.Source = Source = exceptionToSerialize.Source;
             Message = exceptionToSerialize.Message;
             TypeName = exceptionToSerialize.GetType().FullName;
             StackTrace = exceptionToSerialize.StackTrace;
             if (exceptionToSerialize.InnerException != null)
             {
-                InnerException = new SerializableException(exceptionToSerialize.InnerException);
+                InnerException = (SerializableException)base.InnerException;
             }
         }
 
